@@ -73,10 +73,12 @@ namespace hotel
 			// 
 			// listBox1
 			// 
+			this.listBox1.DisplayMember = "RoomNo";
 			this.listBox1.Location = new System.Drawing.Point(250, 34);
 			this.listBox1.Name = "listBox1";
 			this.listBox1.Size = new System.Drawing.Size(140, 160);
 			this.listBox1.TabIndex = 0;
+			this.listBox1.ValueMember = "Id";
 			this.listBox1.SelectedIndexChanged += new System.EventHandler(this.listBox1_SelectedIndexChanged);
 			// 
 			// button1
@@ -117,8 +119,6 @@ namespace hotel
 		/// </summary>
 		private void ShowRooms()
 		{
-			this.listBox1.DisplayMember = "RoomNo";
-			this.listBox1.ValueMember = "Id";
 			this.listBox1.DataSource = Db.Table("SELECT r.Id, r.RoomNo, c.Name || ' ' || IFNULL(c.Family, '') AS Guest, " +
 				"CAST(julianday(r.ExitDate) - julianday(r.EntryDate) AS INTEGER) AS Nights, m.Price FROM Reservations r " +
 				"JOIN Rooms m ON m.RoomNo = r.RoomNo LEFT JOIN Customers c ON c.NationalCode = r.NationalCode WHERE r.Amount IS NULL ORDER BY r.RoomNo");

@@ -151,13 +151,14 @@ namespace hotel
 
 		private void button1_Click(object sender, System.EventArgs e)
 		{
-			if (this.textBox1.Text.Trim() == "" || this.textBox2.Text.Trim() == "")
+			string code = this.textBox1.Text.Trim(), name = this.textBox2.Text.Trim();
+			if (code == "" || name == "")
 			{
 				MessageBox.Show("کد ملی و نام را وارد کنید", "توجه");
 				return;
 			}
 			Db.Execute("INSERT OR REPLACE INTO Customers(NationalCode, Name, Family, Phone) VALUES (?, ?, ?, ?)",
-				this.textBox1.Text.Trim(), this.textBox2.Text.Trim(), this.textBox3.Text.Trim(), this.textBox4.Text.Trim());
+				code, name, this.textBox3.Text.Trim(), this.textBox4.Text.Trim());
 			this.ShowCustomers();
 		}
 	}

@@ -24,8 +24,6 @@ namespace hotel
 		public Form6()
 		{
 			InitializeComponent();
-			this.comboBox1.DisplayMember = "FullName";
-			this.comboBox1.ValueMember = "NationalCode";
 			this.comboBox1.DataSource = Db.Table("SELECT NationalCode, Name || ' ' || IFNULL(Family, '') AS FullName FROM Customers ORDER BY Name");
 			this.comboBox1.SelectedIndex = -1;
 			this.ShowRooms();
@@ -77,19 +75,23 @@ namespace hotel
 			// 
 			// comboBox1
 			// 
+			this.comboBox1.DisplayMember = "FullName";
 			this.comboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBox1.Location = new System.Drawing.Point(200, 12);
 			this.comboBox1.Name = "comboBox1";
 			this.comboBox1.Size = new System.Drawing.Size(170, 21);
 			this.comboBox1.TabIndex = 0;
+			this.comboBox1.ValueMember = "NationalCode";
 			// 
 			// comboBox2
 			// 
+			this.comboBox2.DisplayMember = "RoomNo";
 			this.comboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBox2.Location = new System.Drawing.Point(200, 39);
 			this.comboBox2.Name = "comboBox2";
 			this.comboBox2.Size = new System.Drawing.Size(170, 21);
 			this.comboBox2.TabIndex = 1;
+			this.comboBox2.ValueMember = "RoomNo";
 			// 
 			// dateTimePicker1
 			// 
@@ -158,8 +160,6 @@ namespace hotel
 		/// </summary>
 		private void ShowRooms()
 		{
-			this.comboBox2.DisplayMember = "RoomNo";
-			this.comboBox2.ValueMember = "RoomNo";
 			this.comboBox2.DataSource = Db.Table("SELECT RoomNo FROM Rooms WHERE RoomNo NOT IN (SELECT RoomNo FROM Reservations WHERE Amount IS NULL) ORDER BY RoomNo");
 			this.comboBox2.SelectedIndex = -1;
 			this.dataGridView1.DataSource = Db.Table("SELECT r.RoomNo AS [اتاق], c.Name || ' ' || IFNULL(c.Family, '') AS [مشتری], r.EntryDate AS [ورود], r.ExitDate AS [خروج] " +
