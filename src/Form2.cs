@@ -19,8 +19,7 @@ namespace hotel
 		private System.Windows.Forms.ToolStripMenuItem اطلاعاتمشتریToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem خروجToolStripMenuItem;
 		/// <summary>
-		/// InitializeComponent gives this clock a fixed UtcOffset of 04:30 rather than reading the
-		/// system time zone.
+		/// InitializeComponent gives this clock the system time zone's UtcOffset, so it shows local time.
 		/// </summary>
 		private Clock clock1;
 		private System.Windows.Forms.ToolStripMenuItem تنظیماتToolStripMenuItem;
@@ -256,7 +255,7 @@ namespace hotel
 				new AnalogClock.Symbol(150F, "10", new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold), System.Drawing.Color.Black, new System.Drawing.Point(1, 1), 10, true, true, AnalogClock.SymbolStyle.Normal, 45F, 0.82F, System.Drawing.Text.TextRenderingHint.SystemDefault),
 				new AnalogClock.Symbol(120F, "11", new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold), System.Drawing.Color.Black, new System.Drawing.Point(1, 1), 11, true, true, AnalogClock.SymbolStyle.Normal, 45F, 0.82F, System.Drawing.Text.TextRenderingHint.SystemDefault)};
 			this.clock1.TabIndex = 1;
-			this.clock1.UtcOffset = System.TimeSpan.Parse("04:30:00");
+			this.clock1.UtcOffset = System.TimeZoneInfo.Local.GetUtcOffset(System.DateTime.Now);
 			// 
 			// Form2
 			// 
@@ -294,6 +293,7 @@ namespace hotel
 		{
 			Form3 from3 = new Form3();
 			from3.ShowDialog();
+			from3.Dispose();
 		}
 
 		/// <summary>
@@ -304,18 +304,21 @@ namespace hotel
 		{
 			Form6 from6 = new Form6();
 			from6.ShowDialog();
+			from6.Dispose();
 		}
 
 		private void تنظیماتToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 			Form7 from7 = new Form7();
 			from7.ShowDialog();
+			from7.Dispose();
 		}
 
 		private void تسویهحسابToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 			Form10 fom10 = new Form10();
 			fom10.ShowDialog();
+			fom10.Dispose();
 		}
 
 		private void تایپنامهToolStripMenuItem_Click(object sender, System.EventArgs e)
