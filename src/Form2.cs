@@ -17,7 +17,7 @@ namespace hotel
 		private System.Windows.Forms.MenuStrip menuStrip1;
 		private System.Windows.Forms.ToolStripMenuItem پروندهToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem اطلاعاتمشتریToolStripMenuItem;
-		private System.Windows.Forms.ToolStripMenuItem خروجToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem رزرواتاقToolStripMenuItem;
 		/// <summary>
 		/// InitializeComponent gives this clock the system time zone's UtcOffset, so it shows local time.
 		/// </summary>
@@ -67,7 +67,7 @@ namespace hotel
 			this.menuStrip1 = new System.Windows.Forms.MenuStrip();
 			this.پروندهToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.اطلاعاتمشتریToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.خروجToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.رزرواتاقToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.تنظیماتToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.تسویهحسابToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.تایپنامهToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -94,7 +94,7 @@ namespace hotel
 			// 
 			this.پروندهToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 			this.اطلاعاتمشتریToolStripMenuItem,
-			this.خروجToolStripMenuItem,
+			this.رزرواتاقToolStripMenuItem,
 			this.تنظیماتToolStripMenuItem,
 			this.تسویهحسابToolStripMenuItem});
 			this.پروندهToolStripMenuItem.Name = "پروندهToolStripMenuItem";
@@ -108,12 +108,12 @@ namespace hotel
 			this.اطلاعاتمشتریToolStripMenuItem.Text = "اطلاعات مشتری";
 			this.اطلاعاتمشتریToolStripMenuItem.Click += new System.EventHandler(this.اطلاعاتمشتریToolStripMenuItem_Click);
 			// 
-			// خروجToolStripMenuItem
+			// رزرواتاقToolStripMenuItem
 			// 
-			this.خروجToolStripMenuItem.Name = "خروجToolStripMenuItem";
-			this.خروجToolStripMenuItem.Size = new System.Drawing.Size(151, 22);
-			this.خروجToolStripMenuItem.Text = "رزرو اتاق";
-			this.خروجToolStripMenuItem.Click += new System.EventHandler(this.خروجToolStripMenuItem_Click);
+			this.رزرواتاقToolStripMenuItem.Name = "رزرواتاقToolStripMenuItem";
+			this.رزرواتاقToolStripMenuItem.Size = new System.Drawing.Size(151, 22);
+			this.رزرواتاقToolStripMenuItem.Text = "رزرو اتاق";
+			this.رزرواتاقToolStripMenuItem.Click += new System.EventHandler(this.رزرواتاقToolStripMenuItem_Click);
 			// 
 			// تنظیماتToolStripMenuItem
 			// 
@@ -300,7 +300,7 @@ namespace hotel
 		/// ShowDialog is modal, so this window stays blocked until Form6 closes; the other dialog
 		/// items behave the same way.
 		/// </summary>
-		private void خروجToolStripMenuItem_Click(object sender, System.EventArgs e)
+		private void رزرواتاقToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 			Form6 from6 = new Form6();
 			from6.ShowDialog();
