@@ -291,9 +291,9 @@ namespace hotel
 		
 		private void اطلاعاتمشتریToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			Form3 from3 = new Form3();
-			from3.ShowDialog();
-			from3.Dispose();
+			Form3 form3 = new Form3();
+			form3.ShowDialog();
+			form3.Dispose();
 		}
 
 		/// <summary>
@@ -302,23 +302,23 @@ namespace hotel
 		/// </summary>
 		private void رزرواتاقToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			Form6 from6 = new Form6();
-			from6.ShowDialog();
-			from6.Dispose();
+			Form6 form6 = new Form6();
+			form6.ShowDialog();
+			form6.Dispose();
 		}
 
 		private void تنظیماتToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			Form7 from7 = new Form7();
-			from7.ShowDialog();
-			from7.Dispose();
+			Form7 form7 = new Form7();
+			form7.ShowDialog();
+			form7.Dispose();
 		}
 
 		private void تسویهحسابToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			Form10 fom10 = new Form10();
-			fom10.ShowDialog();
-			fom10.Dispose();
+			Form10 form10 = new Form10();
+			form10.ShowDialog();
+			form10.Dispose();
 		}
 
 		private void تایپنامهToolStripMenuItem_Click(object sender, System.EventArgs e)
